@@ -17,7 +17,7 @@ public class randomRotate : MonoBehaviour
 
 	public virtual void Update()
 	{
-		transform.rotation = Quaternion.Lerp(transform.rotation, rotTarget, Time.time * Time.deltaTime);
+		transform.rotation = Quaternion.Lerp(transform.rotation, rotTarget, Time.deltaTime);
 	}
 
 	public virtual void randomRot()
