@@ -16,9 +16,9 @@ public class SplashScript_Legacy : MonoBehaviour
 				continue;
 			}
 			// Each splash is destroyed half a second after spawning.
-			Transform transform = (Transform)UnityEngine.Object.Instantiate(splash, particles[i].position, Quaternion.identity);
+			Transform clone = (Transform)UnityEngine.Object.Instantiate(splash, particles[i].position, Quaternion.identity);
 			particles[i].energy = 0f;
-			UnityEngine.Object.Destroy(transform.gameObject, 0.5f);
+			UnityEngine.Object.Destroy(clone.gameObject, 0.5f);
 		}
 		// Writes the modified copy back; zeroed energy only takes effect on the emitter here.
 		GetComponent<ParticleEmitter>().particles = particles;
